@@ -1,0 +1,686 @@
+using System;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+
+namespace WindowsApplication1
+{
+	public partial class Form1
+	{
+		public void redraw()
+		{
+			Rectangle td = default(Rectangle), md = default(Rectangle);
+			int x, y;
+			
+			Graphics mpg, l1g, l2g, mapg, picg;
+			Bitmap kl = new Bitmap(32, 32);
+			mpg = Graphics.FromImage(mp);
+			l1g = Graphics.FromImage(l1);
+			l2g = Graphics.FromImage(l2);
+			mapg = map.CreateGraphics();
+			picg = Graphics.FromImage(kl);
+			
+			l2g.Clear(Color.FromArgb(0, 32, 0, 0));
+			l2g.Save();
+			if (rejim == false)
+			{
+				mpg.Clear(Color.Black);
+				l1g.Clear(Color.Black);
+				mapg.Clear(Color.Black);
+				mpg.Save();
+				l1g.Save();
+				mapg.Save();
+				picg.Clear(Color.Red);
+				
+				checked
+				{
+					
+					for (x = 0; x <= 20; x++)
+					{
+						for (y = 0; y <= 12; y++)
+						{
+							if (lay1[x, y] != 0)
+							{
+								int row = (int)Math.Round(Math.Floor((lay1[x, y] - 1) / (double)mapw));
+								int col = lay1[x, y] - 1 - row * mapw;
+								td.X = col * tilew;
+								td.Y = row * tilew;
+								td.Width = tilew;
+								td.Height = tilew;
+								md.X = x * (tilew * 2);
+								md.Y = y * (tilew * 2);
+								md.Width = tilew * 2;
+								md.Height = tilew * 2;
+								l1g.DrawImage(til, md, td, GraphicsUnit.Pixel);
+							}
+						}
+					}
+					for (x = 0; x <= 20; x++)
+					{
+						for (y = 0; y <= 12; y++)
+						{
+							if (lay2[x, y] != 0)
+							{
+								int row = (int)Math.Round(Math.Floor((lay2[x, y] - 1) / (double)mapw));
+								int col = lay2[x, y] - 1 - row * mapw;
+								td.X = col * tilew;
+								td.Y = row * tilew;
+								td.Width = tilew;
+								td.Height = tilew;
+								md.X = x * (tilew * 2);
+								md.Y = y * (tilew * 2);
+								md.Width = tilew * 2;
+								md.Height = tilew * 2;
+								l2g.DrawImage(ob, md, td, GraphicsUnit.Pixel);
+							}
+						}
+					}
+				}
+				
+			}
+			if (act == 3)
+			{
+				checked
+				{
+					for (int move = 0; move <= walkcnt; move++)
+					{
+						picg.Clear(Color.Red);
+						if (move == curwalk - 1)
+						{
+							picg.Clear(Color.Purple);
+						}
+						md.X = walk[move, 0] * tilew * 2;
+						md.Y = walk[move, 1] * tilew * 2;
+						md.Width = walk[move, 2] * tilew * 2;
+						md.Height = walk[move, 3] * tilew * 2;
+						td.X = 0;
+						td.Y = 0;
+						td.Width = 32;
+						td.Height = 32;
+						l2g.DrawImage(kl, md, td, GraphicsUnit.Pixel);
+					}
+				}
+			}
+			if (rejim == false)
+			{
+				mpg.DrawImage(l1, 0, 0);
+			}
+			mpg.DrawImage(l2, 0, 0);
+			mpg.Save();
+			mapg.DrawImage(mp, 0, 0);
+		}
+
+        private void PictureBox2_MouseDown(object sender, MouseEventArgs e)
+        {
+            Graphics curpicg;
+            curpicg = curpic.CreateGraphics();
+            double a = Math.Truncate(e.X / (double)tilew);
+            double b = Math.Truncate(e.Y / (double)tilew);
+            Rectangle tsd = default(Rectangle), mes = default(Rectangle);
+            checked
+            {
+                tsd.X = (int)Math.Round(a * tilew);
+                tsd.Y = (int)Math.Round(b * tilew);
+                tsd.Width = tilew;
+                tsd.Height = tilew;
+
+                mes.X = 0;
+                mes.Y = 0;
+                mes.Width = tilew * 2;
+                mes.Height = tilew * 2;
+                tilenum = (int)Math.Round(b * mapw + a);
+            }
+            curpicg.DrawImage(til, mes, tsd, GraphicsUnit.Pixel);
+            curpicg.Save();
+            act = 1;
+            this.Text = "радактирую слой 1";
+            this.Text = Conversions.ToString(tilenum);
+        }
+
+        
+
+        private void PictureBox1_MouseDown(object sender, MouseEventArgs e)
+        {
+            Graphics mpg, l1g, l2g, mapg;
+            mpg = Graphics.FromImage(mp);
+            l1g = Graphics.FromImage(l1);
+            l2g = Graphics.FromImage(l2);
+            mapg = map.CreateGraphics();
+            mpg.DrawImage(mp, 0, 0);
+            Rectangle td = default(Rectangle), md = default(Rectangle);
+            
+            checked
+            {
+                int x = (int)Math.Round(Math.Floor(tilenum / (double)mapw));
+                int y = tilenum - x * mapw;
+                td.X = y * tilew;
+                td.Y = x * tilew;
+                td.Width = tilew;
+                td.Height = tilew;
+
+                y = (int)Math.Round(Math.Truncate(e.X / (double)(tilew * 2)));
+                x = (int)Math.Round(Math.Truncate(e.Y / (double)(tilew * 2)));
+
+                md.X = y * (tilew * 2);
+                md.Y = x * (tilew * 2);
+                md.Width = tilew * 2;
+                md.Height = tilew * 2;
+
+                if (e.Button == MouseButtons.Left)
+                {
+                    lkd = true;
+                    if (act == 1)
+                    {
+                        l1g.DrawImage(til, md, td, GraphicsUnit.Pixel);
+                        l1g.Save();
+                        lay1[y, x] = tilenum + 1;
+                    }
+
+                    if (act == 2)
+                    {
+                        l2g.DrawImage(ob, md, td, GraphicsUnit.Pixel);
+                        l2g.Save();
+                        lay2[y, x] = tilenum + 1;
+                    }
+
+                    if (act == 3)
+                    {
+                        walkcnt += 1;
+                        curwalk = walkcnt;
+                        walk[walkcnt - 1, 0] = y;
+                        walk[walkcnt - 1, 1] = x;
+                        walk[walkcnt - 1, 2] = 1;
+                        walk[walkcnt - 1, 3] = 1;
+                    }
+                }
+
+                if (e.Button == MouseButtons.Right)
+                {
+                    Bitmap tspc = new Bitmap(16, 16, PixelFormat.Format24bppRgb);
+                    if (act == 1)
+                    {
+                        td.X = 0;
+                        td.Y = 0;
+                        td.Width = 16;
+                        td.Height = 16;
+                        l1g.DrawImage(tspc, md, td, GraphicsUnit.Pixel);
+                        l1g.Save();
+                        lay1[y, x] = 0;
+                    }
+
+                    if (act == 2)
+                    {
+                        l2g.DrawImage(til, md, td, GraphicsUnit.Pixel);
+                        l2g.Save();
+                        lay2[y, x] = 0;
+                    }
+                }
+
+                redraw();
+            }
+        }
+
+        
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            curpic.Image = TextBitmap;
+            PictureBox2.Image = til;
+            PictureBox1.Image = ob;
+            mapw = 16;
+            tilew = 16;
+            walkcnt = 0;
+        }
+
+        
+        
+
+        private void map_MouseMove(object sender, MouseEventArgs e)
+        {
+            checked
+            {
+                int y = (int)Math.Round(Math.Truncate(e.X / (double)(tilew * 2)));
+                int x = (int)Math.Round(Math.Truncate(e.Y / (double)(tilew * 2)));
+                this.Text = y.ToString() + "," + x.ToString();
+
+                Rectangle td = default(Rectangle), md = default(Rectangle);
+                if (e.Button == MouseButtons.Left)
+                {
+                    Graphics mpg, l1g, l2g, mapg;
+                    mpg = Graphics.FromImage(mp);
+                    l1g = Graphics.FromImage(l1);
+                    l2g = Graphics.FromImage(l2);
+                    mapg = map.CreateGraphics();
+                    x = (int)Math.Round(Math.Floor(tilenum / (double)mapw));
+                    y = tilenum - x * mapw;
+                    td.X = y * tilew;
+                    td.Y = x * tilew;
+                    td.Width = tilew;
+                    td.Height = tilew;
+
+                    y = (int)Math.Round(Math.Truncate(e.X / (double)(tilew * 2)));
+                    x = (int)Math.Round(Math.Truncate(e.Y / (double)(tilew * 2)));
+
+                    md.X = y * (tilew * 2);
+                    md.Y = x * (tilew * 2);
+                    md.Width = tilew * 2;
+                    md.Height = tilew * 2;
+
+                    mpg.DrawImage(til, md, td, GraphicsUnit.Pixel);
+                    if (act == 1)
+                    {
+                        l1g.DrawImage(til, md, td, GraphicsUnit.Pixel);
+                        l1g.Save();
+                        lay1[y, x] = tilenum + 1;
+                    }
+
+                    if (act == 2)
+                    {
+                        l2g.DrawImage(ob, md, td, GraphicsUnit.Pixel);
+                        l2g.Save();
+                        lay2[y, x] = tilenum + 1;
+                    }
+
+                    mpg.DrawImage(l1, 0, 0);
+                    mpg.DrawImage(l2, 0, 0);
+                    mpg.Save();
+                    mapg.DrawImage(mp, 0, 0);
+                }
+
+                if (e.Button == MouseButtons.Right)
+                {
+                    Bitmap tspc = new Bitmap(16, 16, PixelFormat.Format24bppRgb);
+                    Graphics mpg, l1g, l2g, mapg;
+                    mpg = Graphics.FromImage(mp);
+                    l1g = Graphics.FromImage(l1);
+                    l2g = Graphics.FromImage(l2);
+                    mapg = map.CreateGraphics();
+                    if (act == 1)
+                    {
+                        td.X = 0;
+                        td.Y = 0;
+                        td.Width = 16;
+                        td.Height = 16;
+                        l1g.DrawImage(tspc, md, td, GraphicsUnit.Pixel);
+                        l1g.Save();
+                        lay1[y, x] = 0;
+                    }
+
+                    if (act == 2)
+                    {
+                        l2g.DrawImage(til, md, td, GraphicsUnit.Pixel);
+                        l2g.Save();
+                        lay2[y, x] = 0;
+                    }
+
+                    redraw();
+                }
+            }
+        }
+
+        private void map_MouseUp(object sender, MouseEventArgs e)
+        {
+            lkd = false;
+        }
+
+        private void map_Paint(object sender, PaintEventArgs e)
+        {
+            Graphics mapg;
+            mapg = map.CreateGraphics();
+            mapg.DrawImage(mp, 0, 0);
+        }
+        private void PictureBox1_MouseDown1(object sender, MouseEventArgs e)
+        {
+            Graphics curpicg;
+            curpicg = curpic.CreateGraphics();
+            checked
+            {
+                int a = (int)Math.Round(Math.Truncate(e.X / (double)tilew));
+                int b = (int)Math.Round(Math.Truncate(e.Y / (double)tilew));
+                Rectangle tsd = default(Rectangle), mes = default(Rectangle);
+                tsd.X = a * tilew;
+                tsd.Y = b * tilew;
+                tsd.Width = tilew;
+                tsd.Height = tilew;
+
+                mes.X = 0;
+                mes.Y = 0;
+                mes.Width = tilew * 2;
+                mes.Height = tilew * 2;
+                tilenum = b * mapw + a;
+                curpicg.Clear(Color.Black);
+                curpicg.DrawImage(ob, mes, tsd, GraphicsUnit.Pixel);
+                curpicg.Save();
+                act = 2;
+                this.Text = "радактирую слой 2 " + tilenum.ToString();
+            }
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            checked
+            {
+                int h = 0, g = 0;
+                string name = Interaction.InputBox("название комнаты", "название комнаты", "", -1, -1);
+                string strk = "const static struct room2 " + name + "={0,";
+                for (int j = 0; j <= 20; j++)
+                {
+                    for (int d = 0; d <= 12; d++)
+                    {
+                        if (lay1[j, d] != 0)
+                        {
+                            h = j;
+                            j = 20;
+                            d = 12;
+                            break;
+                        }
+                    }
+                }
+                for (int j = 0; j <= 12; j++)
+                {
+                    for (int d = 0; d <= 20; d++)
+                    {
+                        if (lay1[d, j] != 0)
+                        {
+                            g = j;
+                            j = 20;
+                            d = 12;
+                            break;
+                        }
+                    }
+                }
+                strk = strk + h + "," + g + "," ;
+                int[,] lay1array = new int[256, 3];
+                int ii = 1;
+                int lm = lay1[h,g];
+                int k = 0;
+                for (int j = g; j <= 12; j++)
+                {
+                    for (int d = h; d <= 20; d++)
+                    {
+                        lay1array[ii - 1, 0] = lm - 1;
+                        if (lay1[d,j] == lm)
+                        {
+                            k = k + 1;
+                        }
+                        else
+                        {
+                            lay1array[ii - 1, 1] = k;
+                            lm = lay1[d,j];
+                            ii = ii + 1;
+                            k = 1;
+                        }
+                    }
+                }
+                if (lay1array[ii - 1, 0] == -1) 
+                {
+                    ii = ii - 1;
+                }
+                strk = strk + ii + "," + name + "_l1_elements";
+                string s = "const u8 " + name + "_l1_elements[]={";
+                for (int j = 0; j <= ii - 1; j++)
+                {
+                    s = s + (lay1array[j, 0] + 1) + "," + lay1array[j, 1] + ",";
+                }
+                s = Strings.Left( s , s.Length - 1) + "};";
+                k = 0;
+
+                char[] c = ("const u8 " + name + "_l2_elements[]={").ToCharArray();
+                for (int j = 0; j <= 20; j++)
+                {
+                    for (int d = 0; d <= 12; d++)
+                    {
+                        if (lay2[j, d] != 0)
+                        {
+                            c = (new string(c) + lay2[j, d] + "," + j + "," + d + ",").ToCharArray();
+                            k = k + 1;
+                        }
+                    }
+                }
+                c = (Strings.Left( new string(c) , c.Length - 1) + "};").ToCharArray();
+                strk = strk + "," + k + "," + name + "_l2_elements,";
+                string l = new string(c);
+                strk = strk + walkcnt + "," + name + "_walk_elements};";
+                string m = "const u8 " + name + "_walk_elements[]={";
+                for (int j = 0; j <= walkcnt - 1; j++)
+                {
+                    m = m + walk[j, 0] + "," + walk[j, 1] + "," + walk[j, 2] + "," + walk[j, 3] + ",";
+                }
+                m = Strings.Left( m , m.Length - 1) + "};";
+                RichTextBox1.Text = strk + "\n" + s + "\n" + l + "\n" + m;
+            }
+        }
+
+        private void PictureBox2_MouseDown1(object sender, MouseEventArgs e)
+        {
+            Graphics curpicg;
+            curpicg = curpic.CreateGraphics();
+            checked
+            {
+                double a = Math.Truncate(e.X / (double)tilew);
+                double b = Math.Truncate(e.Y / (double)tilew);
+                Rectangle tsd = default(Rectangle), mes = default(Rectangle);
+                tsd.X = (int)Math.Round(a * tilew);
+                tsd.Y = (int)Math.Round(b * tilew);
+                tsd.Width = tilew;
+                tsd.Height = tilew;
+
+                mes.X = 0;
+                mes.Y = 0;
+                mes.Width = tilew * 2;
+                mes.Height = tilew * 2;
+                tilenum = (int)Math.Round(b * mapw + a);
+                curpicg.Clear(Color.Black);
+                curpicg.DrawImage(til, mes, tsd, GraphicsUnit.Pixel);
+                curpicg.Save();
+                act = 1;
+                this.Text = "радактирую слой 1";
+                this.Text = Conversions.ToString(tilenum);
+            }
+        }
+
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            Graphics mapg;
+            mapg = map.CreateGraphics();
+            mapg.DrawImage(mp, 0, 0);
+        }
+
+        private void CheckBox1_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void CheckBox1_CheckedChanged_1(object sender, EventArgs e)
+        {
+            checked
+            {
+
+                if (CheckBox1.Checked == true)
+                {
+                    lastact = act;
+                    act = 3;
+                    var curpicg = curpic.CreateGraphics();
+                    curpicg.Clear(Color.Red);
+                }
+                else
+                {
+                    act = lastact;
+                }
+
+                redraw();
+                ComboBox1.Items.Clear();
+                int initTemp = 0;
+                int finalTemp = walkcnt - 1;
+                for (int done = initTemp; done <= finalTemp; done++)
+                {
+                    ComboBox1.Items.Add(done.ToString());
+                }
+
+                ComboBox1.SelectedItem = 0;
+                ComboBox1.Text = Conversions.ToString(0);
+            }
+        }
+
+        private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            checked
+            {
+
+                xxbox.Text = Conversions.ToString(walk[ComboBox1.SelectedIndex, 0]);
+                yybox.Text = Conversions.ToString(walk[ComboBox1.SelectedIndex, 1]);
+                wwbox.Text = Conversions.ToString(walk[ComboBox1.SelectedIndex, 2]);
+                hhbox.Text = Conversions.ToString(walk[ComboBox1.SelectedIndex, 3]);
+                curwalk = ComboBox1.SelectedIndex + 1;
+                redraw();
+            }
+        }
+
+        private void savwalk_Click(object sender, EventArgs e)
+        {
+            checked
+            {
+                curwalk = ComboBox1.SelectedIndex;
+                walk[curwalk, 0] = Conversions.ToInteger(xxbox.Text);
+                walk[curwalk, 1] = Conversions.ToInteger(yybox.Text);
+                walk[curwalk, 2] = Conversions.ToInteger(wwbox.Text);
+                walk[curwalk, 3] = Conversions.ToInteger(hhbox.Text);
+                curwalk = ComboBox1.SelectedIndex + 1;
+                redraw();
+            }
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            checked
+            {
+
+                string text = RichTextBox2.Text;
+                text = text.Replace("{", "<");
+                text = text.Replace("}", ">");
+                var Regex = new System.Text.RegularExpressions.Regex(@"=<[^>]*>");
+                var Regex2 = new System.Text.RegularExpressions.Regex(@"\d+[,>]");
+                var Regex3 = new System.Text.RegularExpressions.Regex(@">,\d+,<");
+                var MatchCollection = Regex.Matches(text);
+                var MatchCollection2 = Regex2.Matches(MatchCollection[0].Value);
+                int xs = Conversions.ToInteger(MatchCollection2[1].Value.Replace(",", "").Replace(">", "").Replace(">", ""));
+                int ys = Conversions.ToInteger(MatchCollection2[2].Value.Replace(",", "").Replace(">", ""));
+                int lay1c = Conversions.ToInteger(MatchCollection2[3].Value.Replace(",", "").Replace(">", ""));
+                int lay2c = Conversions.ToInteger(MatchCollection2[4].Value.Replace(",", "").Replace(">", ""));
+                int walkc = Conversions.ToInteger(MatchCollection2[5].Value.Replace(",", "").Replace(">", ""));
+                var MatchCollection3 = Regex2.Matches(MatchCollection[1].Value);
+
+                int xxs = xs;
+                int yys = ys;
+                int initTemp = 0;
+                int finalTemp = ((lay1c - 1) * 2);
+                for (int kk = initTemp; kk <= finalTemp; kk += 2)
+                {
+                    try
+                    {
+                        int ccc = (int)Math.Round(Conversions.ToDouble(MatchCollection3[kk + 1].Value.Replace(",", "").Replace(">", "")) - 1);
+
+                        for (int j = 0; j <= ccc; j++)
+                        {
+                            lay1[xxs, yys] = Conversions.ToInteger(MatchCollection3[kk].Value.Replace(",", "").Replace(">", ""));
+                            xxs = xxs + 1;
+                            if (xxs > 20)
+                            {
+                                xxs = xs;
+                                yys = yys + 1;
+                            }
+
+                        }
+                    }
+
+                    catch (Exception ex)
+                    {
+                        ProjectData.SetProjectError(ex);
+
+                        ProjectData.ClearProjectError();
+                    }
+                }
+
+                MatchCollection2 = Regex2.Matches(MatchCollection[2].Value);
+                int initTemp2 = 0;
+                int finalTemp2 = ((lay2c - 1) * 3);
+                for (int kk = initTemp2; kk <= finalTemp2; kk += 3)
+                {
+                    lay2[Conversions.ToInteger(MatchCollection2[kk + 1].Value.Replace(",", "").Replace(">", "")), Conversions.ToInteger(MatchCollection2[kk + 2].Value.Replace(",", "").Replace(">", ""))] = Conversions.ToInteger(MatchCollection2[kk].Value.Replace(",", "").Replace(">", ""));
+                }
+
+                MatchCollection2 = Regex2.Matches(MatchCollection[3].Value);
+                walkcnt = walkc;
+                int initTemp3 = 0;
+                int finalTemp3 = ((walkc - 1) * 4);
+                for (int kk = initTemp3; kk <= finalTemp3; kk += 4)
+                {
+                    walk[(int)Math.Round(kk / 4.0), 0] = Conversions.ToInteger(MatchCollection2[kk].Value.Replace(",", "").Replace(">", ""));
+                    walk[(int)Math.Round(kk / 4.0), 1] = Conversions.ToInteger(MatchCollection2[kk + 1].Value.Replace(",", "").Replace(">", ""));
+                    walk[(int)Math.Round(kk / 4.0), 2] = Conversions.ToInteger(MatchCollection2[kk + 2].Value.Replace(",", "").Replace(">", ""));
+                    walk[(int)Math.Round(kk / 4.0), 3] = Conversions.ToInteger(MatchCollection2[kk + 3].Value.Replace(",", "").Replace(">", ""));
+                }
+
+                curwalk = 0;
+                redraw();
+            }
+        }
+
+        private void PictureBox1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            string c;
+            c = "{";
+            c = c + trig_x.Text.ToString() + ",";
+            c = c + trig_y.Text.ToString() + ",";
+            c = c + trig_w.Text.ToString() + ",";
+            c = c + trig_h.Text.ToString() + ",";
+            if (trig_walk.Checked) c += "1,";
+            if (!trig_walk.Checked) c += "0,";
+            c = c + trig_item_needed.Text.ToString() + ",";
+            if (trig_active.Checked) c += "1,";
+            if (!trig_active.Checked) c += "0,";
+            if (trig_on.Checked) c += "1,";
+            if (!trig_on.Checked) c += "0,";
+            if (trig_walk_change.Checked) c += "1,";
+            if (!trig_walk_change.Checked) c += "0,";
+            c = c + trig_text_touch.Text.ToString() + ",";
+            if (trig_text_sayed.Checked) c += "1,";
+            if (!trig_text_sayed.Checked) c += "0,";
+            c = c + trig_text_wrong.Text.ToString() + ",";
+            c = c + trig_text_active.Text.ToString() + ",";
+            c = c + trig_item_or_teleport.Text.ToString() + ",";
+            c = c + trig_room_or_item_number.Text.ToString() + ",";
+            c = c + trig_x_exit.Text.ToString() + ",";
+            c = c + trig_y_exit.Text.ToString() + ",";
+            c = c + trig_picture_unactive.Text.ToString() + ",";
+            c = c + trig_picture_active.Text.ToString() + "}";
+            RichTextBox3.Text = c;
+        }
+
+        private void map_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Button5_Click(object sender, EventArgs e)
+        {
+            if (OpenFileDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            Graphics mapg, mpg;
+            mapg = map.CreateGraphics();
+            mpg = Graphics.FromImage(mp);
+            var dsdq = new Bitmap(OpenFileDialog1.FileName.ToString());
+            mpg.DrawImage(dsdq, 0, 0, 640, 400);
+            rejim = true;
+            mapg.DrawImage(mp, 0, 0);
+        }
+    }
+}

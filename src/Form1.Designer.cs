@@ -1060,7 +1060,16 @@ namespace WindowsApplication1
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			set
 			{
+				EventHandler __Button2_ClickDelegate = Button2_Click;
+				if (_Button2 != null)
+				{
+					_Button2.Click -= __Button2_ClickDelegate;
+				}
 				_Button2 = value;
+				if (_Button2 != null)
+				{
+					_Button2.Click += __Button2_ClickDelegate;
+				}
 			}
 		}
 		internal virtual Label labh

@@ -424,7 +424,7 @@ namespace WindowsApplication1
                 {
                     s = s + (lay1array[j, 0] + 1) + "," + lay1array[j, 1] + ",";
                 }
-                s = Strings.Left( s , s.Length - 1) + "};";
+                s = s.TrimEnd(',') + "};";
                 k = 0;
 
                 char[] c = ("const u8 " + name + "_l2_elements[]={").ToCharArray();
@@ -439,7 +439,7 @@ namespace WindowsApplication1
                         }
                     }
                 }
-                c = (Strings.Left( new string(c) , c.Length - 1) + "};").ToCharArray();
+                c = (new string(c).TrimEnd(',') + "};").ToCharArray();
                 strk = strk + "," + k + "," + name + "_l2_elements,";
                 string l = new string(c);
                 strk = strk + walkcnt + "," + name + "_walk_elements};";
@@ -448,7 +448,7 @@ namespace WindowsApplication1
                 {
                     m = m + walk[j, 0] + "," + walk[j, 1] + "," + walk[j, 2] + "," + walk[j, 3] + ",";
                 }
-                m = Strings.Left( m , m.Length - 1) + "};";
+                m = m.TrimEnd(',') + "};";
                 RichTextBox1.Text = strk + "\n" + s + "\n" + l + "\n" + m;
             }
         }
@@ -547,6 +547,27 @@ namespace WindowsApplication1
                 walk[curwalk, 2] = Conversions.ToInteger(wwbox.Text);
                 walk[curwalk, 3] = Conversions.ToInteger(hhbox.Text);
                 curwalk = ComboBox1.SelectedIndex + 1;
+                redraw();
+            }
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            checked
+            {
+                for (int move = ComboBox1.SelectedIndex; move <= walkcnt - 1; move++)
+                {
+                    for (int n = 0; n <= 3; n++)
+                    {
+                        walk[move, n] = walk[move + 1, n];
+                    }
+                }
+                walkcnt -= 1;
+                ComboBox1.Items.Clear();
+                for (int done = 0; done <= walkcnt - 1; done++)
+                {
+                    ComboBox1.Items.Add(done.ToString());
+                }
                 redraw();
             }
         }

@@ -187,11 +187,11 @@ namespace WindowsApplication1.Tests
 				{
 					Ui.Get<TextBox>(f, fields[i]).Text = fields[i + 1];
 				}
-				Ui.Get<CheckBox>(f, "trig_walk").Checked = true;
-				Ui.Get<CheckBox>(f, "trig_active").Checked = true;
+				Ui.Get<CheckBox>(f, "trig_walk").Checked = false;
+				Ui.Get<CheckBox>(f, "trig_on").Checked = true;
 				Ui.Get<CheckBox>(f, "trig_walk_change").Checked = true;
 				Ui.Button(f, 4, "Button4").PerformClick();
-				Assert.Equal("{3,4,2,5,1,7,1,0,1,11,0,12,13,0,6,8,9,21,22}", Ui.Get<RichTextBox>(f, "RichTextBox3").Text);
+				Assert.Equal("{3,4,2,5,0,7,1,1,1,11,0,12,13,0,6,8,9,21,22}", Ui.Get<RichTextBox>(f, "RichTextBox3").Text);
 			}
 		}
 

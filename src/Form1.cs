@@ -414,6 +414,8 @@ namespace WindowsApplication1
                         }
                     }
                 }
+                lay1array[ii - 1, 0] = lm - 1;
+                lay1array[ii - 1, 1] = k;
                 if (lay1array[ii - 1, 0] == -1) 
                 {
                     ii = ii - 1;

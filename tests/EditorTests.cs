@@ -134,6 +134,18 @@ namespace WindowsApplication1.Tests
 		}
 
 		[Fact]
+		public void SaveKeepsTheLastRunWhenTheBottomRightCellIsPainted()
+		{
+			using (Form1 f = Ui.Open())
+			{
+				Ui.Pick(f, "PictureBox2", 3, 0);
+				Ui.Click(f, 5, 5);
+				Ui.Click(f, 20, 12);
+				Assert.Contains("const u8 end_l1_elements[]={4,1,0,126,4,1};", Ui.Save(f, "end"));
+			}
+		}
+
+		[Fact]
 		public void LoadFillsTheMapAndSavesBackTheSameText()
 		{
 			string room = "const static struct room2 den={0,1,2,3,den_l1_elements,2,den_l2_elements,2,den_walk_elements};\n"

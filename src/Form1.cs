@@ -84,7 +84,7 @@ namespace WindowsApplication1
 			{
 				checked
 				{
-					for (int move = 0; move <= walkcnt; move++)
+					for (int move = 0; move <= walkcnt - 1; move++)
 					{
 						picg.Clear(Color.Red);
 						if (move == curwalk - 1)
@@ -110,6 +110,12 @@ namespace WindowsApplication1
 			mpg.DrawImage(l2, 0, 0);
 			mpg.Save();
 			mapg.DrawImage(mp, 0, 0);
+			mpg.Dispose();
+			l1g.Dispose();
+			l2g.Dispose();
+			mapg.Dispose();
+			picg.Dispose();
+			kl.Dispose();
 		}
 
         private void PictureBox2_MouseDown(object sender, MouseEventArgs e)
@@ -216,8 +222,13 @@ namespace WindowsApplication1
                         l2g.Save();
                         lay2[y, x] = 0;
                     }
+                    tspc.Dispose();
                 }
 
+                mpg.Dispose();
+                l1g.Dispose();
+                l2g.Dispose();
+                mapg.Dispose();
                 redraw();
             }
         }
@@ -287,6 +298,10 @@ namespace WindowsApplication1
                     mpg.DrawImage(l2, 0, 0);
                     mpg.Save();
                     mapg.DrawImage(mp, 0, 0);
+                    mpg.Dispose();
+                    l1g.Dispose();
+                    l2g.Dispose();
+                    mapg.Dispose();
                 }
 
                 if (e.Button == MouseButtons.Right)
@@ -315,6 +330,11 @@ namespace WindowsApplication1
                         lay2[y, x] = 0;
                     }
 
+                    tspc.Dispose();
+                    mpg.Dispose();
+                    l1g.Dispose();
+                    l2g.Dispose();
+                    mapg.Dispose();
                     redraw();
                 }
             }
@@ -328,7 +348,7 @@ namespace WindowsApplication1
         private void map_Paint(object sender, PaintEventArgs e)
         {
             Graphics mapg;
-            mapg = map.CreateGraphics();
+            mapg = e.Graphics;
             mapg.DrawImage(mp, 0, 0);
         }
         private void PictureBox1_MouseDown1(object sender, MouseEventArgs e)
@@ -392,7 +412,7 @@ namespace WindowsApplication1
                     }
                 }
                 strk = strk + h + "," + g + "," ;
-                int[,] lay1array = new int[256, 3];
+                int[,] lay1array = new int[21 * 13, 3];
                 int ii = 1;
                 int lm = lay1[h,g];
                 int k = 0;
@@ -488,6 +508,7 @@ namespace WindowsApplication1
             Graphics mapg;
             mapg = map.CreateGraphics();
             mapg.DrawImage(mp, 0, 0);
+            mapg.Dispose();
         }
 
         private void CheckBox1_CheckedChanged(object sender, EventArgs e)
@@ -543,6 +564,10 @@ namespace WindowsApplication1
         {
             checked
             {
+                if (ComboBox1.SelectedIndex < 0)
+                {
+                    return;
+                }
                 curwalk = ComboBox1.SelectedIndex;
                 walk[curwalk, 0] = Conversions.ToInteger(xxbox.Text);
                 walk[curwalk, 1] = Conversions.ToInteger(yybox.Text);
@@ -557,6 +582,10 @@ namespace WindowsApplication1
         {
             checked
             {
+                if (ComboBox1.SelectedIndex < 0 || ComboBox1.SelectedIndex >= walkcnt)
+                {
+                    return;
+                }
                 for (int move = ComboBox1.SelectedIndex; move <= walkcnt - 1; move++)
                 {
                     for (int n = 0; n <= 3; n++)
@@ -594,6 +623,8 @@ namespace WindowsApplication1
                 int walkc = Conversions.ToInteger(MatchCollection2[5].Value.Replace(",", "").Replace(">", ""));
                 var MatchCollection3 = Regex2.Matches(MatchCollection[1].Value);
 
+                Array.Clear(lay1, 0, lay1.Length);
+                Array.Clear(lay2, 0, lay2.Length);
                 int xxs = xs;
                 int yys = ys;
                 int initTemp = 0;
@@ -702,8 +733,11 @@ namespace WindowsApplication1
             mpg = Graphics.FromImage(mp);
             var dsdq = new Bitmap(OpenFileDialog1.FileName.ToString());
             mpg.DrawImage(dsdq, 0, 0, 640, 400);
+            dsdq.Dispose();
             rejim = true;
             mapg.DrawImage(mp, 0, 0);
+            mpg.Dispose();
+            mapg.Dispose();
         }
     }
 }

@@ -154,9 +154,14 @@ namespace WindowsApplication1.Tests
 				+ "const u8 den_walk_elements[]={3,5,2,1,10,0,4,3};";
 			using (Form1 f = Ui.Open())
 			{
+				Ui.Pick(f, "PictureBox2", 5, 0);
+				Ui.Click(f, 10, 8);
+				Ui.Pick(f, "PictureBox1", 6, 0);
+				Ui.Click(f, 5, 5);
 				Ui.Get<RichTextBox>(f, "RichTextBox2").Text = room;
 				Ui.Button(f, 2, "Button3").PerformClick();
 
+				Assert.Equal(Black, Ui.Map(f, 10, 8));
 				Assert.Equal(Ui.Tile(2).ToArgb(), Ui.Map(f, 2, 2));
 				Assert.Equal(Ui.Tile(7).ToArgb(), Ui.Map(f, 2, 3));
 				Assert.Equal(Black, Ui.Map(f, 3, 2));
@@ -254,6 +259,8 @@ namespace WindowsApplication1.Tests
 				walk.Checked = true;
 				zones.SelectedIndex = 1;
 				Ui.Button(f, 3, "Button2").PerformClick();
+				Ui.Button(f, 3, "Button2").PerformClick();
+				Ui.Button(f, 3, "savwalk").PerformClick();
 
 				Assert.Equal(new[] { "0", "1" }, zones.Items.Cast<string>());
 				Assert.Equal(Black, Ui.Map(f, 2, 2));

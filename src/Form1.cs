@@ -149,6 +149,10 @@ namespace WindowsApplication1
 
         private void PictureBox1_MouseDown(object sender, MouseEventArgs e)
         {
+            if (e.X >= 21 * tilew * 2 || e.Y >= 13 * tilew * 2)
+            {
+                return;
+            }
             Graphics mpg, l1g, l2g, mapg;
             mpg = Graphics.FromImage(mp);
             l1g = Graphics.FromImage(l1);
@@ -255,6 +259,10 @@ namespace WindowsApplication1
                 int y = (int)Math.Round(Math.Truncate(e.X / (double)(tilew * 2)));
                 int x = (int)Math.Round(Math.Truncate(e.Y / (double)(tilew * 2)));
                 this.Text = y.ToString() + "," + x.ToString();
+                if (y < 0 || y > 20 || x < 0 || x > 12)
+                {
+                    return;
+                }
 
                 Rectangle td = default(Rectangle), md = default(Rectangle);
                 if (e.Button == MouseButtons.Left)

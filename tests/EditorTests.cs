@@ -69,6 +69,8 @@ namespace WindowsApplication1.Tests
 				Ui.Click(f, 1, 1);
 				Ui.Mouse(map, "OnMouseMove", MouseButtons.Left, 2 * 32 + 9, 32 + 9);
 				Ui.Mouse(map, "OnMouseMove", MouseButtons.Left, 3 * 32 + 9, 32 + 9);
+				Ui.Mouse(map, "OnMouseMove", MouseButtons.Left, 21 * 32 + 9, 32 + 9);
+				Ui.Click(f, 21, 13);
 				Ui.Mouse(map, "OnMouseMove", MouseButtons.None, 10 * 32 + 9, 6 * 32 + 9);
 				Assert.Equal("10,6", f.Text);
 				Ui.Click(f, 2, 1, MouseButtons.Right);

@@ -826,7 +826,7 @@ namespace WindowsApplication1
 				MouseEventHandler __map_MouseUpDelegate = map_MouseUp;
 				EventHandler __map_ClickDelegate = map_Click;
 				MouseEventHandler __map_MouseMoveDelegate = map_MouseMove;
-				MouseEventHandler __map_MouseDownDelegate = PictureBox1_MouseDown;
+				MouseEventHandler __map_MouseDownDelegate = map_MouseDown;
 				if (_map != null)
 				{
 					_map.Paint -= __map_PaintDelegate;
@@ -908,7 +908,7 @@ namespace WindowsApplication1
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			set
 			{
-				MouseEventHandler __PictureBox1_MouseDownDelegate = PictureBox1_MouseDown1;
+				MouseEventHandler __PictureBox1_MouseDownDelegate = PictureBox1_MouseDown;
 				EventHandler __PictureBox1_ClickDelegate = PictureBox1_Click;
 				if (_PictureBox1 != null)
 				{

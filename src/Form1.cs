@@ -147,7 +147,7 @@ namespace WindowsApplication1
 
         
 
-        private void PictureBox1_MouseDown(object sender, MouseEventArgs e)
+        private void map_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.X >= 21 * tilew * 2 || e.Y >= 13 * tilew * 2)
             {
@@ -359,7 +359,7 @@ namespace WindowsApplication1
             mapg = e.Graphics;
             mapg.DrawImage(mp, 0, 0);
         }
-        private void PictureBox1_MouseDown1(object sender, MouseEventArgs e)
+        private void PictureBox1_MouseDown(object sender, MouseEventArgs e)
         {
             Graphics curpicg;
             curpicg = curpic.CreateGraphics();

@@ -43,7 +43,7 @@ namespace WindowsApplication1
 						{
 							if (lay1[x, y] != 0)
 							{
-								int row = (int)Math.Round(Math.Floor((lay1[x, y] - 1) / (double)mapw));
+								int row = (lay1[x, y] - 1) / mapw;
 								int col = lay1[x, y] - 1 - row * mapw;
 								td.X = col * tilew;
 								td.Y = row * tilew;
@@ -63,7 +63,7 @@ namespace WindowsApplication1
 						{
 							if (lay2[x, y] != 0)
 							{
-								int row = (int)Math.Round(Math.Floor((lay2[x, y] - 1) / (double)mapw));
+								int row = (lay2[x, y] - 1) / mapw;
 								int col = lay2[x, y] - 1 - row * mapw;
 								td.X = col * tilew;
 								td.Y = row * tilew;
@@ -122,13 +122,13 @@ namespace WindowsApplication1
         {
             Graphics curpicg;
             curpicg = curpic.CreateGraphics();
-            double a = Math.Truncate(e.X / (double)tilew);
-            double b = Math.Truncate(e.Y / (double)tilew);
+            int a = e.X / tilew;
+            int b = e.Y / tilew;
             Rectangle tsd = default(Rectangle), mes = default(Rectangle);
             checked
             {
-                tsd.X = (int)Math.Round(a * tilew);
-                tsd.Y = (int)Math.Round(b * tilew);
+                tsd.X = a * tilew;
+                tsd.Y = b * tilew;
                 tsd.Width = tilew;
                 tsd.Height = tilew;
 
@@ -136,7 +136,7 @@ namespace WindowsApplication1
                 mes.Y = 0;
                 mes.Width = tilew * 2;
                 mes.Height = tilew * 2;
-                tilenum = (int)Math.Round(b * mapw + a);
+                tilenum = b * mapw + a;
             }
             curpicg.DrawImage(til, mes, tsd, GraphicsUnit.Pixel);
             curpicg.Save();
@@ -163,15 +163,15 @@ namespace WindowsApplication1
             
             checked
             {
-                int x = (int)Math.Round(Math.Floor(tilenum / (double)mapw));
+                int x = tilenum / mapw;
                 int y = tilenum - x * mapw;
                 td.X = y * tilew;
                 td.Y = x * tilew;
                 td.Width = tilew;
                 td.Height = tilew;
 
-                y = (int)Math.Round(Math.Truncate(e.X / (double)(tilew * 2)));
-                x = (int)Math.Round(Math.Truncate(e.Y / (double)(tilew * 2)));
+                y = e.X / (tilew * 2);
+                x = e.Y / (tilew * 2);
 
                 md.X = y * (tilew * 2);
                 md.Y = x * (tilew * 2);
@@ -256,8 +256,8 @@ namespace WindowsApplication1
         {
             checked
             {
-                int y = (int)Math.Round(Math.Truncate(e.X / (double)(tilew * 2)));
-                int x = (int)Math.Round(Math.Truncate(e.Y / (double)(tilew * 2)));
+                int y = e.X / (tilew * 2);
+                int x = e.Y / (tilew * 2);
                 this.Text = y.ToString() + "," + x.ToString();
                 if (y < 0 || y > 20 || x < 0 || x > 12)
                 {
@@ -272,15 +272,15 @@ namespace WindowsApplication1
                     l1g = Graphics.FromImage(l1);
                     l2g = Graphics.FromImage(l2);
                     mapg = map.CreateGraphics();
-                    x = (int)Math.Round(Math.Floor(tilenum / (double)mapw));
+                    x = tilenum / mapw;
                     y = tilenum - x * mapw;
                     td.X = y * tilew;
                     td.Y = x * tilew;
                     td.Width = tilew;
                     td.Height = tilew;
 
-                    y = (int)Math.Round(Math.Truncate(e.X / (double)(tilew * 2)));
-                    x = (int)Math.Round(Math.Truncate(e.Y / (double)(tilew * 2)));
+                    y = e.X / (tilew * 2);
+                    x = e.Y / (tilew * 2);
 
                     md.X = y * (tilew * 2);
                     md.Y = x * (tilew * 2);
@@ -365,8 +365,8 @@ namespace WindowsApplication1
             curpicg = curpic.CreateGraphics();
             checked
             {
-                int a = (int)Math.Round(Math.Truncate(e.X / (double)tilew));
-                int b = (int)Math.Round(Math.Truncate(e.Y / (double)tilew));
+                int a = e.X / tilew;
+                int b = e.Y / tilew;
                 Rectangle tsd = default(Rectangle), mes = default(Rectangle);
                 tsd.X = a * tilew;
                 tsd.Y = b * tilew;
@@ -489,11 +489,11 @@ namespace WindowsApplication1
             curpicg = curpic.CreateGraphics();
             checked
             {
-                double a = Math.Truncate(e.X / (double)tilew);
-                double b = Math.Truncate(e.Y / (double)tilew);
+                int a = e.X / tilew;
+                int b = e.Y / tilew;
                 Rectangle tsd = default(Rectangle), mes = default(Rectangle);
-                tsd.X = (int)Math.Round(a * tilew);
-                tsd.Y = (int)Math.Round(b * tilew);
+                tsd.X = a * tilew;
+                tsd.Y = b * tilew;
                 tsd.Width = tilew;
                 tsd.Height = tilew;
 
@@ -501,7 +501,7 @@ namespace WindowsApplication1
                 mes.Y = 0;
                 mes.Width = tilew * 2;
                 mes.Height = tilew * 2;
-                tilenum = (int)Math.Round(b * mapw + a);
+                tilenum = b * mapw + a;
                 curpicg.Clear(Color.Black);
                 curpicg.DrawImage(til, mes, tsd, GraphicsUnit.Pixel);
                 curpicg.Save();
@@ -641,7 +641,7 @@ namespace WindowsApplication1
                 {
                     try
                     {
-                        int ccc = (int)Math.Round(Conversions.ToDouble(MatchCollection3[kk + 1].Value.Replace(",", "").Replace(">", "")) - 1);
+                        int ccc = Conversions.ToInteger(MatchCollection3[kk + 1].Value.Replace(",", "").Replace(">", "")) - 1;
 
                         for (int j = 0; j <= ccc; j++)
                         {
@@ -678,10 +678,10 @@ namespace WindowsApplication1
                 int finalTemp3 = ((walkc - 1) * 4);
                 for (int kk = initTemp3; kk <= finalTemp3; kk += 4)
                 {
-                    walk[(int)Math.Round(kk / 4.0), 0] = Conversions.ToInteger(MatchCollection2[kk].Value.Replace(",", "").Replace(">", ""));
-                    walk[(int)Math.Round(kk / 4.0), 1] = Conversions.ToInteger(MatchCollection2[kk + 1].Value.Replace(",", "").Replace(">", ""));
-                    walk[(int)Math.Round(kk / 4.0), 2] = Conversions.ToInteger(MatchCollection2[kk + 2].Value.Replace(",", "").Replace(">", ""));
-                    walk[(int)Math.Round(kk / 4.0), 3] = Conversions.ToInteger(MatchCollection2[kk + 3].Value.Replace(",", "").Replace(">", ""));
+                    walk[kk / 4, 0] = Conversions.ToInteger(MatchCollection2[kk].Value.Replace(",", "").Replace(">", ""));
+                    walk[kk / 4, 1] = Conversions.ToInteger(MatchCollection2[kk + 1].Value.Replace(",", "").Replace(">", ""));
+                    walk[kk / 4, 2] = Conversions.ToInteger(MatchCollection2[kk + 2].Value.Replace(",", "").Replace(">", ""));
+                    walk[kk / 4, 3] = Conversions.ToInteger(MatchCollection2[kk + 3].Value.Replace(",", "").Replace(">", ""));
                 }
 
                 curwalk = 0;

@@ -142,7 +142,7 @@ namespace WindowsApplication1
             curpicg.Save();
             act = 1;
             this.Text = "радактирую слой 1";
-            this.Text = Conversions.ToString(tilenum);
+            this.Text = tilenum.ToString();
         }
 
         
@@ -355,9 +355,7 @@ namespace WindowsApplication1
 
         private void map_Paint(object sender, PaintEventArgs e)
         {
-            Graphics mapg;
-            mapg = e.Graphics;
-            mapg.DrawImage(mp, 0, 0);
+            e.Graphics.DrawImage(mp, 0, 0);
         }
         private void PictureBox1_MouseDown(object sender, MouseEventArgs e)
         {
@@ -457,21 +455,20 @@ namespace WindowsApplication1
                 s = s.TrimEnd(',') + "};";
                 k = 0;
 
-                char[] c = ("const u8 " + name + "_l2_elements[]={").ToCharArray();
+                string l = "const u8 " + name + "_l2_elements[]={";
                 for (int j = 0; j <= 20; j++)
                 {
                     for (int d = 0; d <= 12; d++)
                     {
                         if (lay2[j, d] != 0)
                         {
-                            c = (new string(c) + lay2[j, d] + "," + j + "," + d + ",").ToCharArray();
+                            l = l + lay2[j, d] + "," + j + "," + d + ",";
                             k = k + 1;
                         }
                     }
                 }
-                c = (new string(c).TrimEnd(',') + "};").ToCharArray();
+                l = l.TrimEnd(',') + "};";
                 strk = strk + "," + k + "," + name + "_l2_elements,";
-                string l = new string(c);
                 strk = strk + walkcnt + "," + name + "_walk_elements};";
                 string m = "const u8 " + name + "_walk_elements[]={";
                 for (int j = 0; j <= walkcnt - 1; j++)
@@ -507,7 +504,7 @@ namespace WindowsApplication1
                 curpicg.Save();
                 act = 1;
                 this.Text = "радактирую слой 1";
-                this.Text = Conversions.ToString(tilenum);
+                this.Text = tilenum.ToString();
             }
         }
 
@@ -542,15 +539,13 @@ namespace WindowsApplication1
 
                 redraw();
                 ComboBox1.Items.Clear();
-                int initTemp = 0;
-                int finalTemp = walkcnt - 1;
-                for (int done = initTemp; done <= finalTemp; done++)
+                for (int done = 0; done <= walkcnt - 1; done++)
                 {
                     ComboBox1.Items.Add(done.ToString());
                 }
 
                 ComboBox1.SelectedItem = 0;
-                ComboBox1.Text = Conversions.ToString(0);
+                ComboBox1.Text = "0";
             }
         }
 
@@ -559,10 +554,10 @@ namespace WindowsApplication1
             checked
             {
 
-                xxbox.Text = Conversions.ToString(walk[ComboBox1.SelectedIndex, 0]);
-                yybox.Text = Conversions.ToString(walk[ComboBox1.SelectedIndex, 1]);
-                wwbox.Text = Conversions.ToString(walk[ComboBox1.SelectedIndex, 2]);
-                hhbox.Text = Conversions.ToString(walk[ComboBox1.SelectedIndex, 3]);
+                xxbox.Text = walk[ComboBox1.SelectedIndex, 0].ToString();
+                yybox.Text = walk[ComboBox1.SelectedIndex, 1].ToString();
+                wwbox.Text = walk[ComboBox1.SelectedIndex, 2].ToString();
+                hhbox.Text = walk[ComboBox1.SelectedIndex, 3].ToString();
                 curwalk = ComboBox1.SelectedIndex + 1;
                 redraw();
             }
@@ -621,10 +616,9 @@ namespace WindowsApplication1
                 text = text.Replace("}", ">");
                 var Regex = new System.Text.RegularExpressions.Regex(@"=<[^>]*>");
                 var Regex2 = new System.Text.RegularExpressions.Regex(@"\d+[,>]");
-                var Regex3 = new System.Text.RegularExpressions.Regex(@">,\d+,<");
                 var MatchCollection = Regex.Matches(text);
                 var MatchCollection2 = Regex2.Matches(MatchCollection[0].Value);
-                int xs = Conversions.ToInteger(MatchCollection2[1].Value.Replace(",", "").Replace(">", "").Replace(">", ""));
+                int xs = Conversions.ToInteger(MatchCollection2[1].Value.Replace(",", "").Replace(">", ""));
                 int ys = Conversions.ToInteger(MatchCollection2[2].Value.Replace(",", "").Replace(">", ""));
                 int lay1c = Conversions.ToInteger(MatchCollection2[3].Value.Replace(",", "").Replace(">", ""));
                 int lay2c = Conversions.ToInteger(MatchCollection2[4].Value.Replace(",", "").Replace(">", ""));
@@ -635,9 +629,7 @@ namespace WindowsApplication1
                 Array.Clear(lay2, 0, lay2.Length);
                 int xxs = xs;
                 int yys = ys;
-                int initTemp = 0;
-                int finalTemp = ((lay1c - 1) * 2);
-                for (int kk = initTemp; kk <= finalTemp; kk += 2)
+                for (int kk = 0; kk <= (lay1c - 1) * 2; kk += 2)
                 {
                     try
                     {
@@ -656,27 +648,20 @@ namespace WindowsApplication1
                         }
                     }
 
-                    catch (Exception ex)
+                    catch (Exception)
                     {
-                        ProjectData.SetProjectError(ex);
-
-                        ProjectData.ClearProjectError();
                     }
                 }
 
                 MatchCollection2 = Regex2.Matches(MatchCollection[2].Value);
-                int initTemp2 = 0;
-                int finalTemp2 = ((lay2c - 1) * 3);
-                for (int kk = initTemp2; kk <= finalTemp2; kk += 3)
+                for (int kk = 0; kk <= (lay2c - 1) * 3; kk += 3)
                 {
                     lay2[Conversions.ToInteger(MatchCollection2[kk + 1].Value.Replace(",", "").Replace(">", "")), Conversions.ToInteger(MatchCollection2[kk + 2].Value.Replace(",", "").Replace(">", ""))] = Conversions.ToInteger(MatchCollection2[kk].Value.Replace(",", "").Replace(">", ""));
                 }
 
                 MatchCollection2 = Regex2.Matches(MatchCollection[3].Value);
                 walkcnt = walkc;
-                int initTemp3 = 0;
-                int finalTemp3 = ((walkc - 1) * 4);
-                for (int kk = initTemp3; kk <= finalTemp3; kk += 4)
+                for (int kk = 0; kk <= (walkc - 1) * 4; kk += 4)
                 {
                     walk[kk / 4, 0] = Conversions.ToInteger(MatchCollection2[kk].Value.Replace(",", "").Replace(">", ""));
                     walk[kk / 4, 1] = Conversions.ToInteger(MatchCollection2[kk + 1].Value.Replace(",", "").Replace(">", ""));
@@ -698,30 +683,30 @@ namespace WindowsApplication1
         {
             string c;
             c = "{";
-            c = c + trig_x.Text.ToString() + ",";
-            c = c + trig_y.Text.ToString() + ",";
-            c = c + trig_w.Text.ToString() + ",";
-            c = c + trig_h.Text.ToString() + ",";
+            c = c + trig_x.Text + ",";
+            c = c + trig_y.Text + ",";
+            c = c + trig_w.Text + ",";
+            c = c + trig_h.Text + ",";
             if (trig_walk.Checked) c += "1,";
             if (!trig_walk.Checked) c += "0,";
-            c = c + trig_item_needed.Text.ToString() + ",";
+            c = c + trig_item_needed.Text + ",";
             if (trig_active.Checked) c += "1,";
             if (!trig_active.Checked) c += "0,";
             if (trig_on.Checked) c += "1,";
             if (!trig_on.Checked) c += "0,";
             if (trig_walk_change.Checked) c += "1,";
             if (!trig_walk_change.Checked) c += "0,";
-            c = c + trig_text_touch.Text.ToString() + ",";
+            c = c + trig_text_touch.Text + ",";
             if (trig_text_sayed.Checked) c += "1,";
             if (!trig_text_sayed.Checked) c += "0,";
-            c = c + trig_text_wrong.Text.ToString() + ",";
-            c = c + trig_text_active.Text.ToString() + ",";
-            c = c + trig_item_or_teleport.Text.ToString() + ",";
-            c = c + trig_room_or_item_number.Text.ToString() + ",";
-            c = c + trig_x_exit.Text.ToString() + ",";
-            c = c + trig_y_exit.Text.ToString() + ",";
-            c = c + trig_picture_unactive.Text.ToString() + ",";
-            c = c + trig_picture_active.Text.ToString() + "}";
+            c = c + trig_text_wrong.Text + ",";
+            c = c + trig_text_active.Text + ",";
+            c = c + trig_item_or_teleport.Text + ",";
+            c = c + trig_room_or_item_number.Text + ",";
+            c = c + trig_x_exit.Text + ",";
+            c = c + trig_y_exit.Text + ",";
+            c = c + trig_picture_unactive.Text + ",";
+            c = c + trig_picture_active.Text + "}";
             RichTextBox3.Text = c;
         }
 
@@ -739,7 +724,7 @@ namespace WindowsApplication1
             Graphics mapg, mpg;
             mapg = map.CreateGraphics();
             mpg = Graphics.FromImage(mp);
-            var dsdq = new Bitmap(OpenFileDialog1.FileName.ToString());
+            var dsdq = new Bitmap(OpenFileDialog1.FileName);
             mpg.DrawImage(dsdq, 0, 0, 640, 400);
             dsdq.Dispose();
             rejim = true;

@@ -163,18 +163,18 @@ namespace WindowsApplication1
             
             checked
             {
-                int x = tilenum / mapw;
-                int y = tilenum - x * mapw;
-                td.X = y * tilew;
-                td.Y = x * tilew;
+                int row = tilenum / mapw;
+                int col = tilenum - row * mapw;
+                td.X = col * tilew;
+                td.Y = row * tilew;
                 td.Width = tilew;
                 td.Height = tilew;
 
-                y = e.X / (tilew * 2);
-                x = e.Y / (tilew * 2);
+                col = e.X / (tilew * 2);
+                row = e.Y / (tilew * 2);
 
-                md.X = y * (tilew * 2);
-                md.Y = x * (tilew * 2);
+                md.X = col * (tilew * 2);
+                md.Y = row * (tilew * 2);
                 md.Width = tilew * 2;
                 md.Height = tilew * 2;
 
@@ -185,22 +185,22 @@ namespace WindowsApplication1
                     {
                         l1g.DrawImage(til, md, td, GraphicsUnit.Pixel);
                         l1g.Save();
-                        lay1[y, x] = tilenum + 1;
+                        lay1[col, row] = tilenum + 1;
                     }
 
                     if (act == 2)
                     {
                         l2g.DrawImage(ob, md, td, GraphicsUnit.Pixel);
                         l2g.Save();
-                        lay2[y, x] = tilenum + 1;
+                        lay2[col, row] = tilenum + 1;
                     }
 
                     if (act == 3)
                     {
                         walkcnt += 1;
                         curwalk = walkcnt;
-                        walk[walkcnt - 1, 0] = y;
-                        walk[walkcnt - 1, 1] = x;
+                        walk[walkcnt - 1, 0] = col;
+                        walk[walkcnt - 1, 1] = row;
                         walk[walkcnt - 1, 2] = 1;
                         walk[walkcnt - 1, 3] = 1;
                     }
@@ -217,14 +217,14 @@ namespace WindowsApplication1
                         td.Height = 16;
                         l1g.DrawImage(tspc, md, td, GraphicsUnit.Pixel);
                         l1g.Save();
-                        lay1[y, x] = 0;
+                        lay1[col, row] = 0;
                     }
 
                     if (act == 2)
                     {
                         l2g.DrawImage(til, md, td, GraphicsUnit.Pixel);
                         l2g.Save();
-                        lay2[y, x] = 0;
+                        lay2[col, row] = 0;
                     }
                     tspc.Dispose();
                 }
@@ -256,10 +256,10 @@ namespace WindowsApplication1
         {
             checked
             {
-                int y = e.X / (tilew * 2);
-                int x = e.Y / (tilew * 2);
-                this.Text = y.ToString() + "," + x.ToString();
-                if (y < 0 || y > 20 || x < 0 || x > 12)
+                int col = e.X / (tilew * 2);
+                int row = e.Y / (tilew * 2);
+                this.Text = col.ToString() + "," + row.ToString();
+                if (col < 0 || col > 20 || row < 0 || row > 12)
                 {
                     return;
                 }
@@ -272,18 +272,18 @@ namespace WindowsApplication1
                     l1g = Graphics.FromImage(l1);
                     l2g = Graphics.FromImage(l2);
                     mapg = map.CreateGraphics();
-                    x = tilenum / mapw;
-                    y = tilenum - x * mapw;
-                    td.X = y * tilew;
-                    td.Y = x * tilew;
+                    row = tilenum / mapw;
+                    col = tilenum - row * mapw;
+                    td.X = col * tilew;
+                    td.Y = row * tilew;
                     td.Width = tilew;
                     td.Height = tilew;
 
-                    y = e.X / (tilew * 2);
-                    x = e.Y / (tilew * 2);
+                    col = e.X / (tilew * 2);
+                    row = e.Y / (tilew * 2);
 
-                    md.X = y * (tilew * 2);
-                    md.Y = x * (tilew * 2);
+                    md.X = col * (tilew * 2);
+                    md.Y = row * (tilew * 2);
                     md.Width = tilew * 2;
                     md.Height = tilew * 2;
 
@@ -292,14 +292,14 @@ namespace WindowsApplication1
                     {
                         l1g.DrawImage(til, md, td, GraphicsUnit.Pixel);
                         l1g.Save();
-                        lay1[y, x] = tilenum + 1;
+                        lay1[col, row] = tilenum + 1;
                     }
 
                     if (act == 2)
                     {
                         l2g.DrawImage(ob, md, td, GraphicsUnit.Pixel);
                         l2g.Save();
-                        lay2[y, x] = tilenum + 1;
+                        lay2[col, row] = tilenum + 1;
                     }
 
                     mpg.DrawImage(l1, 0, 0);
@@ -328,14 +328,14 @@ namespace WindowsApplication1
                         td.Height = 16;
                         l1g.DrawImage(tspc, md, td, GraphicsUnit.Pixel);
                         l1g.Save();
-                        lay1[y, x] = 0;
+                        lay1[col, row] = 0;
                     }
 
                     if (act == 2)
                     {
                         l2g.DrawImage(til, md, td, GraphicsUnit.Pixel);
                         l2g.Save();
-                        lay2[y, x] = 0;
+                        lay2[col, row] = 0;
                     }
 
                     tspc.Dispose();

@@ -388,16 +388,16 @@ namespace WindowsApplication1
         {
             checked
             {
-                int h = 0, g = 0;
+                int xs = 0, ys = 0;
                 string name = Interaction.InputBox("название комнаты", "название комнаты", "", -1, -1);
-                string strk = "const static struct room2 " + name + "={0,";
+                string room = "const static struct room2 " + name + "={0,";
                 for (int j = 0; j <= 20; j++)
                 {
                     for (int d = 0; d <= 12; d++)
                     {
                         if (lay1[j, d] != 0)
                         {
-                            h = j;
+                            xs = j;
                             j = 20;
                             d = 12;
                             break;
@@ -410,73 +410,73 @@ namespace WindowsApplication1
                     {
                         if (lay1[d, j] != 0)
                         {
-                            g = j;
+                            ys = j;
                             j = 20;
                             d = 12;
                             break;
                         }
                     }
                 }
-                strk = strk + h + "," + g + "," ;
+                room = room + xs + "," + ys + "," ;
                 int[,] lay1array = new int[21 * 13, 3];
                 int ii = 1;
-                int lm = lay1[h,g];
+                int runTile = lay1[xs,ys];
                 int k = 0;
-                for (int j = g; j <= 12; j++)
+                for (int j = ys; j <= 12; j++)
                 {
-                    for (int d = h; d <= 20; d++)
+                    for (int d = xs; d <= 20; d++)
                     {
-                        lay1array[ii - 1, 0] = lm - 1;
-                        if (lay1[d,j] == lm)
+                        lay1array[ii - 1, 0] = runTile - 1;
+                        if (lay1[d,j] == runTile)
                         {
                             k = k + 1;
                         }
                         else
                         {
                             lay1array[ii - 1, 1] = k;
-                            lm = lay1[d,j];
+                            runTile = lay1[d,j];
                             ii = ii + 1;
                             k = 1;
                         }
                     }
                 }
-                lay1array[ii - 1, 0] = lm - 1;
+                lay1array[ii - 1, 0] = runTile - 1;
                 lay1array[ii - 1, 1] = k;
                 if (lay1array[ii - 1, 0] == -1) 
                 {
                     ii = ii - 1;
                 }
-                strk = strk + ii + "," + name + "_l1_elements";
-                string s = "const u8 " + name + "_l1_elements[]={";
+                room = room + ii + "," + name + "_l1_elements";
+                string lay1Elements = "const u8 " + name + "_l1_elements[]={";
                 for (int j = 0; j <= ii - 1; j++)
                 {
-                    s = s + (lay1array[j, 0] + 1) + "," + lay1array[j, 1] + ",";
+                    lay1Elements = lay1Elements + (lay1array[j, 0] + 1) + "," + lay1array[j, 1] + ",";
                 }
-                s = s.TrimEnd(',') + "};";
+                lay1Elements = lay1Elements.TrimEnd(',') + "};";
                 k = 0;
 
-                string l = "const u8 " + name + "_l2_elements[]={";
+                string lay2Elements = "const u8 " + name + "_l2_elements[]={";
                 for (int j = 0; j <= 20; j++)
                 {
                     for (int d = 0; d <= 12; d++)
                     {
                         if (lay2[j, d] != 0)
                         {
-                            l = l + lay2[j, d] + "," + j + "," + d + ",";
+                            lay2Elements = lay2Elements + lay2[j, d] + "," + j + "," + d + ",";
                             k = k + 1;
                         }
                     }
                 }
-                l = l.TrimEnd(',') + "};";
-                strk = strk + "," + k + "," + name + "_l2_elements,";
-                strk = strk + walkcnt + "," + name + "_walk_elements};";
-                string m = "const u8 " + name + "_walk_elements[]={";
+                lay2Elements = lay2Elements.TrimEnd(',') + "};";
+                room = room + "," + k + "," + name + "_l2_elements,";
+                room = room + walkcnt + "," + name + "_walk_elements};";
+                string walkElements = "const u8 " + name + "_walk_elements[]={";
                 for (int j = 0; j <= walkcnt - 1; j++)
                 {
-                    m = m + walk[j, 0] + "," + walk[j, 1] + "," + walk[j, 2] + "," + walk[j, 3] + ",";
+                    walkElements = walkElements + walk[j, 0] + "," + walk[j, 1] + "," + walk[j, 2] + "," + walk[j, 3] + ",";
                 }
-                m = m.TrimEnd(',') + "};";
-                RichTextBox1.Text = strk + "\n" + s + "\n" + l + "\n" + m;
+                walkElements = walkElements.TrimEnd(',') + "};";
+                RichTextBox1.Text = room + "\n" + lay1Elements + "\n" + lay2Elements + "\n" + walkElements;
             }
         }
 
@@ -614,35 +614,35 @@ namespace WindowsApplication1
                 string text = RichTextBox2.Text;
                 text = text.Replace("{", "<");
                 text = text.Replace("}", ">");
-                var Regex = new System.Text.RegularExpressions.Regex(@"=<[^>]*>");
-                var Regex2 = new System.Text.RegularExpressions.Regex(@"\d+[,>]");
-                var MatchCollection = Regex.Matches(text);
-                var MatchCollection2 = Regex2.Matches(MatchCollection[0].Value);
-                int xs = Conversions.ToInteger(MatchCollection2[1].Value.Replace(",", "").Replace(">", ""));
-                int ys = Conversions.ToInteger(MatchCollection2[2].Value.Replace(",", "").Replace(">", ""));
-                int lay1c = Conversions.ToInteger(MatchCollection2[3].Value.Replace(",", "").Replace(">", ""));
-                int lay2c = Conversions.ToInteger(MatchCollection2[4].Value.Replace(",", "").Replace(">", ""));
-                int walkc = Conversions.ToInteger(MatchCollection2[5].Value.Replace(",", "").Replace(">", ""));
-                var MatchCollection3 = Regex2.Matches(MatchCollection[1].Value);
+                var listRegex = new System.Text.RegularExpressions.Regex(@"=<[^>]*>");
+                var numberRegex = new System.Text.RegularExpressions.Regex(@"\d+[,>]");
+                var lists = listRegex.Matches(text);
+                var numbers = numberRegex.Matches(lists[0].Value);
+                int xs = Conversions.ToInteger(numbers[1].Value.Replace(",", "").Replace(">", ""));
+                int ys = Conversions.ToInteger(numbers[2].Value.Replace(",", "").Replace(">", ""));
+                int lay1c = Conversions.ToInteger(numbers[3].Value.Replace(",", "").Replace(">", ""));
+                int lay2c = Conversions.ToInteger(numbers[4].Value.Replace(",", "").Replace(">", ""));
+                int walkc = Conversions.ToInteger(numbers[5].Value.Replace(",", "").Replace(">", ""));
+                var lay1Numbers = numberRegex.Matches(lists[1].Value);
 
                 Array.Clear(lay1, 0, lay1.Length);
                 Array.Clear(lay2, 0, lay2.Length);
-                int xxs = xs;
-                int yys = ys;
+                int col = xs;
+                int row = ys;
                 for (int kk = 0; kk <= (lay1c - 1) * 2; kk += 2)
                 {
                     try
                     {
-                        int ccc = Conversions.ToInteger(MatchCollection3[kk + 1].Value.Replace(",", "").Replace(">", "")) - 1;
+                        int runEnd = Conversions.ToInteger(lay1Numbers[kk + 1].Value.Replace(",", "").Replace(">", "")) - 1;
 
-                        for (int j = 0; j <= ccc; j++)
+                        for (int j = 0; j <= runEnd; j++)
                         {
-                            lay1[xxs, yys] = Conversions.ToInteger(MatchCollection3[kk].Value.Replace(",", "").Replace(">", ""));
-                            xxs = xxs + 1;
-                            if (xxs > 20)
+                            lay1[col, row] = Conversions.ToInteger(lay1Numbers[kk].Value.Replace(",", "").Replace(">", ""));
+                            col = col + 1;
+                            if (col > 20)
                             {
-                                xxs = xs;
-                                yys = yys + 1;
+                                col = xs;
+                                row = row + 1;
                             }
 
                         }
@@ -653,20 +653,20 @@ namespace WindowsApplication1
                     }
                 }
 
-                MatchCollection2 = Regex2.Matches(MatchCollection[2].Value);
+                numbers = numberRegex.Matches(lists[2].Value);
                 for (int kk = 0; kk <= (lay2c - 1) * 3; kk += 3)
                 {
-                    lay2[Conversions.ToInteger(MatchCollection2[kk + 1].Value.Replace(",", "").Replace(">", "")), Conversions.ToInteger(MatchCollection2[kk + 2].Value.Replace(",", "").Replace(">", ""))] = Conversions.ToInteger(MatchCollection2[kk].Value.Replace(",", "").Replace(">", ""));
+                    lay2[Conversions.ToInteger(numbers[kk + 1].Value.Replace(",", "").Replace(">", "")), Conversions.ToInteger(numbers[kk + 2].Value.Replace(",", "").Replace(">", ""))] = Conversions.ToInteger(numbers[kk].Value.Replace(",", "").Replace(">", ""));
                 }
 
-                MatchCollection2 = Regex2.Matches(MatchCollection[3].Value);
+                numbers = numberRegex.Matches(lists[3].Value);
                 walkcnt = walkc;
                 for (int kk = 0; kk <= (walkc - 1) * 4; kk += 4)
                 {
-                    walk[kk / 4, 0] = Conversions.ToInteger(MatchCollection2[kk].Value.Replace(",", "").Replace(">", ""));
-                    walk[kk / 4, 1] = Conversions.ToInteger(MatchCollection2[kk + 1].Value.Replace(",", "").Replace(">", ""));
-                    walk[kk / 4, 2] = Conversions.ToInteger(MatchCollection2[kk + 2].Value.Replace(",", "").Replace(">", ""));
-                    walk[kk / 4, 3] = Conversions.ToInteger(MatchCollection2[kk + 3].Value.Replace(",", "").Replace(">", ""));
+                    walk[kk / 4, 0] = Conversions.ToInteger(numbers[kk].Value.Replace(",", "").Replace(">", ""));
+                    walk[kk / 4, 1] = Conversions.ToInteger(numbers[kk + 1].Value.Replace(",", "").Replace(">", ""));
+                    walk[kk / 4, 2] = Conversions.ToInteger(numbers[kk + 2].Value.Replace(",", "").Replace(">", ""));
+                    walk[kk / 4, 3] = Conversions.ToInteger(numbers[kk + 3].Value.Replace(",", "").Replace(">", ""));
                 }
 
                 curwalk = 0;
@@ -724,9 +724,9 @@ namespace WindowsApplication1
             Graphics mapg, mpg;
             mapg = map.CreateGraphics();
             mpg = Graphics.FromImage(mp);
-            var dsdq = new Bitmap(OpenFileDialog1.FileName);
-            mpg.DrawImage(dsdq, 0, 0, 640, 400);
-            dsdq.Dispose();
+            var picture = new Bitmap(OpenFileDialog1.FileName);
+            mpg.DrawImage(picture, 0, 0, 640, 400);
+            picture.Dispose();
             rejim = true;
             mapg.DrawImage(mp, 0, 0);
             mpg.Dispose();

@@ -84,17 +84,17 @@ namespace WindowsApplication1
 			{
 				checked
 				{
-					for (int move = 0; move <= walkcnt - 1; move++)
+					for (int zone = 0; zone <= walkcnt - 1; zone++)
 					{
 						picg.Clear(Color.Red);
-						if (move == curwalk - 1)
+						if (zone == curwalk - 1)
 						{
 							picg.Clear(Color.Purple);
 						}
-						md.X = walk[move, 0] * tilew * 2;
-						md.Y = walk[move, 1] * tilew * 2;
-						md.Width = walk[move, 2] * tilew * 2;
-						md.Height = walk[move, 3] * tilew * 2;
+						md.X = walk[zone, 0] * tilew * 2;
+						md.Y = walk[zone, 1] * tilew * 2;
+						md.Width = walk[zone, 2] * tilew * 2;
+						md.Height = walk[zone, 3] * tilew * 2;
 						td.X = 0;
 						td.Y = 0;
 						td.Width = 32;
@@ -539,9 +539,9 @@ namespace WindowsApplication1
 
                 redraw();
                 ComboBox1.Items.Clear();
-                for (int done = 0; done <= walkcnt - 1; done++)
+                for (int zone = 0; zone <= walkcnt - 1; zone++)
                 {
-                    ComboBox1.Items.Add(done.ToString());
+                    ComboBox1.Items.Add(zone.ToString());
                 }
 
                 ComboBox1.SelectedItem = 0;
@@ -589,18 +589,18 @@ namespace WindowsApplication1
                 {
                     return;
                 }
-                for (int move = ComboBox1.SelectedIndex; move <= walkcnt - 1; move++)
+                for (int zone = ComboBox1.SelectedIndex; zone <= walkcnt - 1; zone++)
                 {
                     for (int n = 0; n <= 3; n++)
                     {
-                        walk[move, n] = walk[move + 1, n];
+                        walk[zone, n] = walk[zone + 1, n];
                     }
                 }
                 walkcnt -= 1;
                 ComboBox1.Items.Clear();
-                for (int done = 0; done <= walkcnt - 1; done++)
+                for (int zone = 0; zone <= walkcnt - 1; zone++)
                 {
-                    ComboBox1.Items.Add(done.ToString());
+                    ComboBox1.Items.Add(zone.ToString());
                 }
                 redraw();
             }

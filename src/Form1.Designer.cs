@@ -21,7 +21,7 @@ namespace WindowsApplication1
 			l2 = new Bitmap(640, 400, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 			walkg = new Bitmap(640, 400, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 			ob = new Bitmap("tilemap.png");
-			TextBitmap = new Bitmap(32, 32);
+			curpicBitmap = new Bitmap(32, 32);
 			lay1 = new int[21, 13];
 			lay2 = new int[21, 13];
 			walk = new int[256, 5];
@@ -1893,7 +1893,7 @@ namespace WindowsApplication1
 		private Bitmap l2;
 		private Bitmap walkg;
 		private Bitmap ob;
-		private Bitmap TextBitmap;
+		private Bitmap curpicBitmap;
 		private bool lkd;
 		private int tilenum;
 		private int act;

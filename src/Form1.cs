@@ -241,7 +241,7 @@ namespace WindowsApplication1
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            curpic.Image = TextBitmap;
+            curpic.Image = curpicBitmap;
             PictureBox2.Image = til;
             PictureBox1.Image = ob;
             mapw = 16;
